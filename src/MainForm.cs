@@ -160,8 +160,8 @@ namespace PdfScanManager
             {
                 // The first watcher always uses the personal documents folder. A failure here is
                 // reported, but the second watcher is still tried.
-                fileSystemWatcher1.Path = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
                 fileSystemWatcher1.Filter = Properties.Settings.Default.OwnDocumentsPdfWatchFilter;
+                fileSystemWatcher1.Path = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
                 fileSystemWatcher1.EnableRaisingEvents = true;
             }
             catch (Exception ex)
@@ -244,14 +244,16 @@ namespace PdfScanManager
             }
             else if (reopenLastFile != "")
             {
+                // reopenLastFile takes precedence over the queue. The PdfWindow constructor clears
+                // it, so the path is kept here and its first queued copy is removed so it is not
+                // shown again right after.
+                String reopened = reopenLastFile;
                 try
                 {
                     pdfWindow = new PdfWindow(reopenLastFile, this);
                 }
                 catch { pdfWindow = null; }
-                // reopenLastFile takes precedence over the queue. The first queued copy of that
-                // path is removed so it is not shown again right after.
-                Int32 index = PdfList.FindIndex(delegate(String s) { return s.Equals(reopenLastFile); });
+                Int32 index = PdfList.FindIndex(delegate(String s) { return s.Equals(reopened); });
                 if (index >= 0)
                     PdfList.RemoveAt(index);
             }

@@ -41,7 +41,7 @@ namespace PdfScanManager {
         /// <summary>
         /// Ladebalken angezeigt während PDF in Images zerlegt wird.
         /// </summary>
-        private PdfProgress progress;
+        private Progress progress;
         /// <summary>
         /// The order of Items is the output page order; the move handlers keep
         /// flowLayoutPanelSlides.Controls in the same order.
@@ -125,7 +125,7 @@ namespace PdfScanManager {
                 Location = new System.Drawing.Point(50, 50);
         
             AddToLog("Open progress window");
-            progress = new PdfProgress();                               //Diesen Dialog gleich anzeigen
+            progress = new Progress();                               //Diesen Dialog gleich anzeigen
             if(!Properties.Settings.Default.HideProgressWindow)
                 progress.Show();
       

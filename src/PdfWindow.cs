@@ -13,6 +13,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using PdfScanManager.Properties;
+using Outlook = Microsoft.Office.Interop.Outlook;
 
 namespace PdfScanManager
 {
@@ -437,7 +438,7 @@ namespace PdfScanManager
                         return;
                     }
                     progress.SetProgressText(
-                        MainForm.resMan.GetString(MainForm.resMan.GetString("Page")) + " " + p.ToString());
+                        MainForm.resMan.GetString("Page") + " " + p.ToString());
 
                     Thread.Sleep(100);
 
@@ -760,7 +761,7 @@ namespace PdfScanManager
                 if (listBoxHistory.SelectedIndex == -1)
                     return;
 
-                historyList.RemoveAt(listBoxHistory.SelectedIndex);
+                historyList.Remove((string)listBoxHistory.SelectedItem);
                 listBoxHistory.DataSource = null;
                 listBoxHistory.DataSource = historyList;
                 writeHistoryListToXml();
@@ -770,7 +771,7 @@ namespace PdfScanManager
                 if (listBoxStartpoints.SelectedIndex == -1)
                     return;
 
-                favList.RemoveAt(listBoxStartpoints.SelectedIndex);
+                favList.Remove((string)listBoxStartpoints.SelectedItem);
                 listBoxStartpoints.DataSource = null;
                 listBoxStartpoints.DataSource = favList;
                 writeStartpointsToXml();
@@ -808,11 +809,14 @@ namespace PdfScanManager
         /// </summary>
         private void RenameTransformMove(string destination, Action action)
         {
-            splitFrom = 0;
             // splitFrom 0 and splitTo equal to the page count mean "whole document".
             // RewritePdfPages treats exactly these values as no split, so both fields are reset on
-            // every call.
-            splitTo = pageList.Items.Count;
+            // every call except a split, whose range CreateSplittedDocument has just set.
+            if (action != Action.Split)
+            {
+                splitFrom = 0;
+                splitTo = pageList.Items.Count;
+            }
             // Constructing a FileInfo only validates the path syntax (illegal characters, length,
             // format) without touching the disk.
             bool validFilename = false; // Check if string is valid for filepath
@@ -831,7 +835,7 @@ namespace PdfScanManager
                 return;
             }
 
-            if (!historyFileNames.Any(this.textBox_Filename.ToString().Contains))
+            if (!historyFileNames.Contains(textBox_Filename.Text))
                 File.AppendAllText(MainForm.HISTORY_FILE, textBox_Filename.Text + Environment.NewLine, Encoding.UTF8);
 
             // The overwrite prompt is skipped when the destination is the source itself, compared
@@ -1175,11 +1179,11 @@ namespace PdfScanManager
 
             string passwordParam = "";
             // Double quotes inside the password are escaped with a backslash so the quoted user_pw
-            // argument stays one token on the command line.
+            // argument stays one token on the command line. pdftk takes it after the output file.
             if (textBoxCrypt.Text != "")
                 passwordParam = " user_pw \"" + textBoxCrypt.Text.Replace("\"", "\\\"") + "\"";
-            param.Append(passwordParam);
             param.Append(" output \"" + tempTarget + "\"");
+            param.Append(passwordParam);
             // The command line holds the password in clear text. Only this masked copy goes into
             // the log, where the password appears as "***".
             string loggedParam = passwordParam == "" ? param.ToString() : param.ToString().Replace(passwordParam, " user_pw ***");
@@ -1200,6 +1204,29 @@ namespace PdfScanManager
             }
             AddToLog("Failed to rewrite PDF: " + loggedParam + " Error: " + pdftk.ExitCode);
             throw new Exception("Failed to rewrite PDF - Error: " + pdftk.ExitCode);
+        }
+
+        /// <summary>
+        /// Opens a new Outlook mail with the file attached. Returns true when Outlook failed.
+        /// </summary>
+        private bool SendMail(string file)
+        {
+            try
+            {
+                Outlook.Application app = new Outlook.ApplicationClass();
+                var item = (Outlook.MailItem)app.CreateItem(Outlook.OlItemType.olMailItem);
+                item.Subject = textBox_Filename.Text + ".pdf";
+                item.BodyFormat = Outlook.OlBodyFormat.olFormatHTML;
+                item.Attachments.Add(file, Outlook.OlAttachmentType.olEmbeddeditem, 1, textBox_Filename.Text + ".pdf");
+                item.Display(ActiveControl);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, "Outlook-Problem:\r\n" + ex, "PdfScanManager");
+                return true;
+            }
+            AddToLog("mail:\"" + textBox_Filename.Text + ".pdf\"");
+            return false;
         }
 
         private void CreatePDFAFile(string inName, string outName)
@@ -1374,16 +1401,17 @@ namespace PdfScanManager
             Settings.Default.SortStartpointsByDate = StartpointsSortedByDate;
 
             Settings.Default.Save();
-            MainForm.tempFileDeleteList.Clear();
 
-            Dispose();
-
+            // The page images go first: disposing the form disposes the picture boxes, which
+            // drops their images.
             foreach (var page in pageList.Items)
             {
                 page.originalImage.Dispose();
                 page.pictureBox.Image.Dispose();
                 page.Dispose();
             }
+
+            Dispose();
 
             foreach (var s in MainForm.tempFileDeleteList)
             {
@@ -1396,6 +1424,7 @@ namespace PdfScanManager
                     AddToLog("Failed to delete temp file " + ex.Message);
                 }
             }
+            MainForm.tempFileDeleteList.Clear();
 
             Settings.Default.SelectedItemInUserFinishWishSelector = comboBoxUserFinishWish.SelectedIndex;
             Settings.Default.Save();
@@ -1609,10 +1638,11 @@ namespace PdfScanManager
                 if (listBoxHistory.SelectedIndex < 1)
                     return;
 
-                MoveInList(historyList, listBoxHistory.SelectedIndex, listBoxHistory.SelectedIndex - 1);
+                int index = listBoxHistory.SelectedIndex;
+                MoveInList(historyList, index, index - 1);
                 listBoxHistory.DataSource = null;
                 listBoxHistory.DataSource = historyList;
-                listBoxHistory.SelectedIndex = listBoxHistory.SelectedIndex - 1;
+                listBoxHistory.SelectedIndex = index - 1;
                 writeHistoryListToXml();
             }
             else
@@ -1620,10 +1650,11 @@ namespace PdfScanManager
                 if (listBoxStartpoints.SelectedIndex < 1)
                     return;
 
-                MoveInList(favList, listBoxStartpoints.SelectedIndex, listBoxStartpoints.SelectedIndex - 1);
+                int index = listBoxStartpoints.SelectedIndex;
+                MoveInList(favList, index, index - 1);
                 listBoxStartpoints.DataSource = null;
                 listBoxStartpoints.DataSource = favList;
-                listBoxStartpoints.SelectedIndex = listBoxStartpoints.SelectedIndex - 1;
+                listBoxStartpoints.SelectedIndex = index - 1;
                 writeStartpointsToXml();
             }
         }
@@ -1634,12 +1665,13 @@ namespace PdfScanManager
             {
                 if (listBoxHistory.SelectedIndex == -1) return;
                 if (listBoxHistory.SelectedIndex == listBoxHistory.Items.Count - 1) return;
-                MoveInList(historyList, listBoxHistory.SelectedIndex, listBoxHistory.SelectedIndex + 1);
+                int index = listBoxHistory.SelectedIndex;
+                MoveInList(historyList, index, index + 1);
                 listBoxHistory.DataSource = null;
                 listBoxHistory.DataSource = historyList;
                 try
                 {
-                    listBoxHistory.SelectedIndex = listBoxHistory.SelectedIndex + 1;
+                    listBoxHistory.SelectedIndex = index + 1;
                 }
                 catch (Exception)
                 {
@@ -1651,12 +1683,13 @@ namespace PdfScanManager
                 if (listBoxStartpoints.SelectedIndex == -1) return;
                 if (listBoxStartpoints.SelectedIndex == listBoxStartpoints.Items.Count - 1) return;
 
-                MoveInList(favList, listBoxStartpoints.SelectedIndex, listBoxStartpoints.SelectedIndex + 1);
+                int index = listBoxStartpoints.SelectedIndex;
+                MoveInList(favList, index, index + 1);
                 listBoxStartpoints.DataSource = null;
                 listBoxStartpoints.DataSource = favList;
                 try
                 {
-                    listBoxStartpoints.SelectedIndex = listBoxStartpoints.SelectedIndex + 1;
+                    listBoxStartpoints.SelectedIndex = index + 1;
                 }
                 catch (Exception)
                 {
@@ -2517,7 +2550,6 @@ namespace PdfScanManager
             this.button2.Text = "Split PDF";
             this.toolTip1.SetToolTip(this.button2, "Split this document into many");
             this.button2.UseVisualStyleBackColor = true;
-            this.button2.Visible = false;
             this.button2.Click += new System.EventHandler(this.buttonSplit_Click);
             // 
             // buttonDown
@@ -2841,7 +2873,6 @@ namespace PdfScanManager
             this.button1.TabIndex = 24;
             this.button1.Text = "Typewriter";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Visible = false;
             this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // buttonAppendPdf

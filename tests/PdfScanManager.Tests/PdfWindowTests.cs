@@ -37,6 +37,7 @@ namespace PdfScanManager.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
+            mf.Dispose();
         }
 
         private PdfWindow Open(int pages, string name = "scan")
@@ -120,8 +121,9 @@ namespace PdfScanManager.Tests
         [Test]
         public void EditPagesAndRename_WritesOrderRotationAndDeletion()
         {
-            PdfWindow w = Open(3);
-            string source = Path.Combine(dir, "scan.pdf");
+            PdfWindow w = Open(3, "stapel");
+            string source = Path.Combine(dir, "stapel.pdf");
+            Assert.IsTrue(File.Exists(Path.GetTempPath() + "stapel.pdf1.tif"));
             Click(w, "button_Fwd_Click");
             Click(w, "button_CWClick");
             Click(w, "button_Fwd_Click");
@@ -142,6 +144,18 @@ namespace PdfScanManager.Tests
             Assert.AreEqual(new[] { "2", "1" }, PageTexts(target));
             Assert.AreEqual(new[] { 90, 0 }, Rotations(target));
             Assert.IsTrue(w.IsDisposed);
+            Assert.IsFalse(File.Exists(Path.GetTempPath() + "stapel.pdf1.tif"), "preview left in the temp folder");
+        }
+
+        [Test]
+        public void ReopenedFile_IsTakenOffTheQueue()
+        {
+            string pdf = MakePdf(Path.Combine(dir, "neu.pdf"), 1);
+            Get<List<string>>(mf, "PdfList").Add(pdf);
+            mf.reopenLastFile = pdf;
+            Click(mf, "timerPdfProcess_Tick");
+            Assert.IsEmpty(Get<List<string>>(mf, "PdfList"));
+            Assert.IsTrue(Pump(() => Get<PdfWindow>(mf, "pdfWindow").Visible));
         }
 
         [Test]
@@ -301,6 +315,18 @@ namespace PdfScanManager.Tests
             Click(w, "buttonMoveToClipboard_Click");
             Assert.IsTrue(File.Exists(Path.Combine(dir, "kopiert.pdf")));
             Assert.Contains(Path.Combine(dir, "kopiert.pdf"), Clipboard.GetFileDropList());
+        }
+
+        [Test]
+        public void DragOut_RenamesBeforeTheDrag()
+        {
+            PdfWindow w = Open(1);
+            FileName(w).Text = "gezogen";
+            // The drag waits for the mouse button to come up; xdotool lets it go.
+            new System.Threading.Thread(() => { System.Threading.Thread.Sleep(2000); Run("xdotool", "click 1"); }).Start();
+            Call(w, "pictureBoxDragNDrop_MouseDown", w, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Assert.IsTrue(File.Exists(Path.Combine(dir, "gezogen.pdf")));
+            Assert.IsFalse(File.Exists(Path.Combine(dir, "scan.pdf")));
         }
 
         [Test]

@@ -185,18 +185,22 @@ namespace PdfScanManager.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (!f.Visible || !f.Modal || seen.Contains(f))
+                    if (!f.Visible || !f.Modal)
                         continue;
+                    // A message box is clicked on every tick while it is open: a click that comes
+                    // before its modal loop has started is lost.
                     if (f.GetType().Name == "MessageBoxForm")
                     {
-                        seen.Add(f);
-                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        Messages.Add(text != null ? (string)text.GetValue(f) : f.Text);
+                        if (seen.Add(f))
+                        {
+                            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                            Messages.Add(text != null ? (string)text.GetValue(f) : f.Text);
+                        }
                         var buttons = TestSupport.Descendants(f).OfType<Button>().ToList();
                         Button b = buttons.FirstOrDefault(x => x.Text.Replace("&", "") == button) ?? buttons.First();
                         b.PerformClick();
                     }
-                    else if (handler != null && handler(f))
+                    else if (handler != null && !seen.Contains(f) && handler(f))
                         seen.Add(f);
                 }
             };

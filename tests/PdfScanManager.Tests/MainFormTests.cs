@@ -38,13 +38,6 @@ namespace PdfScanManager.Tests
             return Get<List<string>>(mf, "PdfList");
         }
 
-        private static IEnumerable<Control> AllControls(Control c)
-        {
-            foreach (Control child in c.Controls)
-                foreach (Control x in new[] { child }.Concat(AllControls(child)))
-                    yield return x;
-        }
-
         [Test]
         public void WatchedPdfOpensAndFindWindowBringsItBack()
         {
@@ -105,13 +98,7 @@ namespace PdfScanManager.Tests
                 File.WriteAllText(f, "");
             MainForm mf = Hauptfenster(timer: false);
 
-            // Mono's file dialog: the file name goes into its name box, then "Open".
-            using (new Dialogs("OK", f =>
-            {
-                AllControls(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = files[0];
-                AllControls(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
-                return true;
-            }))
+            using (new Dialogs("OK", AnswerFileDialog(files[0])))
                 Click(mf, "einPDFÖffnenToolStripMenuItem_Click");
 
             var drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, files.Skip(1).ToArray()), 0, 0, 0, DragDropEffects.All, DragDropEffects.None);

@@ -28,6 +28,9 @@ namespace PdfScanManager.Tests
             folder = NewFolder();
             Settings.Default.Sprache = "Deutsch";
             mf = NewMainForm(folder);
+            // A split or merge hands its result to the queue; the timer would open it in a
+            // window whose loading outlives the test.
+            Get<Timer>(mf, "timerPdfProcess").Enabled = false;
         }
 
         [TearDown]
@@ -130,7 +133,7 @@ namespace PdfScanManager.Tests
             string source = MakePdf(Path.Combine(folder, "four.pdf"), 4);
             string part = Path.Combine(folder, "part.pdf");
             PdfWindow window = OpenPdfWindow(source, mf);
-            var save = Get<SaveFileDialog>(window, "saveFileDialog1");
+            Func<Form, bool> answerSave = AnswerFileDialog(part);
             Func<Form, bool> handler = f =>
             {
                 if (f is SplitWindow)
@@ -142,13 +145,7 @@ namespace PdfScanManager.Tests
                         Get<Button>(f, "buttonSplit").PerformClick();
                         Get<Button>(f, "buttonClose").PerformClick();
                     });
-                if (f.GetType().Name != "DialogForm")
-                    return false;
-                return Later(f, () =>
-                {
-                    Get<ComboBox>(save, "fileNameComboBox").Text = part;
-                    Get<Button>(save, "openSaveButton").PerformClick();
-                });
+                return answerSave(f);
             };
             using (var dialogs = new Dialogs("OK", handler))
             {

@@ -66,7 +66,7 @@ namespace PdfScanManager
                 Properties.Settings.Default.HistoryListFont = PdfWindow.HistoryListDefaultFont;
             SystemEvents.PowerModeChanged += new PowerModeChangedEventHandler(SystemEvents_PowerModeChanged);
 
-            ShowInTaskbar = checkBoxShowInTaskbar.Checked;
+            zeigeTaskbarIconToolStripMenuItem.Checked = ShowInTaskbar = checkBoxShowInTaskbar.Checked;
             if (!ShowInTaskbar)
                 WindowState = FormWindowState.Minimized;
             Size = new Size(264, 413);
@@ -188,13 +188,14 @@ namespace PdfScanManager
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Confirmation is asked only when warnIfClosing is set. Answering No cancels the
-            // close.
+            // close and keeps the tray icon.
             if (Properties.Settings.Default.warnIfClosing && DialogResult.No == MessageBox.Show(this, resMan.GetString("reallyQuit"), "PdfScanManager", MessageBoxButtons.YesNo))
                 e.Cancel = true;
-            Properties.Settings.Default.Save();
-            notifyIcon1.Dispose();
             Properties.Settings.Default.oldHeight = oldHeigth;
             Properties.Settings.Default.oldWidth = oldWidth;
+            Properties.Settings.Default.Save();
+            if (!e.Cancel)
+                notifyIcon1.Dispose();
         }
 
         private void schließeApplikationToolStripMenuItem_Click(object sender, EventArgs e)
@@ -284,18 +285,18 @@ namespace PdfScanManager
             try
             {
                 DirectoryInfo di = new DirectoryInfo(System.Environment.GetFolderPath(Environment.SpecialFolder.Personal));
-                // Both folders are read into aList before anything is queued. If either read
-                // throws, nothing from either folder is added.
+                // Both folders are read into aList before anything is queued. What was read is
+                // queued even when a later read throws (an empty additional path does).
                 aList.AddRange(di.GetFiles(Properties.Settings.Default.OwnDocumentsPdfWatchFilter));
                 di = new DirectoryInfo(Properties.Settings.Default.AdditionalPdfWatchPath);
                 aList.AddRange(di.GetFiles(Properties.Settings.Default.AdditionalPdfWatchFilter));
-                foreach (FileInfo info in aList)
-                {
-                    PdfList.Add(info.FullName);
-                }
             }
             catch (Exception )
             {
+            }
+            foreach (FileInfo info in aList)
+            {
+                PdfList.Add(info.FullName);
             }
             // The message checks the whole queue, so it stays silent while earlier files are still
             // waiting.

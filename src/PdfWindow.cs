@@ -564,12 +564,15 @@ namespace PdfScanManager
                 }
             }
             // Setting DataSource to null first forces the ListBox to rebind. Assigning the same
-            // list instance again would not refresh the items.
+            // list instance again would not refresh the items. The list's position is refreshed
+            // too: Mono selects the old one again, which a removal may have put past the end.
             listBoxHistory.DataSource = null;
+            ((CurrencyManager)listBoxHistory.BindingContext[historyList]).Refresh();
             listBoxHistory.DataSource = historyList;
             listBoxHistory.Refresh();
             writeHistoryListToXml();
             listBoxStartpoints.DataSource = null;
+            ((CurrencyManager)listBoxStartpoints.BindingContext[favList]).Refresh();
             listBoxStartpoints.DataSource = favList;
             listBoxStartpoints.Refresh();
             writeStartpointsToXml();
@@ -763,6 +766,7 @@ namespace PdfScanManager
 
                 historyList.Remove((string)listBoxHistory.SelectedItem);
                 listBoxHistory.DataSource = null;
+                ((CurrencyManager)listBoxHistory.BindingContext[historyList]).Refresh();
                 listBoxHistory.DataSource = historyList;
                 writeHistoryListToXml();
             }
@@ -773,6 +777,7 @@ namespace PdfScanManager
 
                 favList.Remove((string)listBoxStartpoints.SelectedItem);
                 listBoxStartpoints.DataSource = null;
+                ((CurrencyManager)listBoxStartpoints.BindingContext[favList]).Refresh();
                 listBoxStartpoints.DataSource = favList;
                 writeStartpointsToXml();
             }

@@ -69,6 +69,7 @@ namespace PdfScanManager.Tests
             // The personal folder is the same path with another folder; it is kept out here.
             string ownFilter = Settings.Default.OwnDocumentsPdfWatchFilter;
             Settings.Default.OwnDocumentsPdfWatchFilter = "no-such-file-*.pdf";
+            string own = MakePdf(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), Path.GetFileName(full) + ".pdf"), 1);
             try
             {
                 MainForm mf = Hauptfenster(timer: false);
@@ -80,12 +81,20 @@ namespace PdfScanManager.Tests
                     Settings.Default.AdditionalPdfWatchPath = full;
                     Click(mf, "pDFRescanToolStripMenuItem_Click");
                     CollectionAssert.AreEquivalent(pdfs, Queue(mf));
+
+                    // With no additional folder set, the personal folder is still queued.
+                    Queue(mf).Clear();
+                    Settings.Default.OwnDocumentsPdfWatchFilter = Path.GetFileName(own);
+                    Settings.Default.AdditionalPdfWatchPath = "";
+                    Click(mf, "pDFRescanToolStripMenuItem_Click");
+                    CollectionAssert.AreEqual(new[] { own }, Queue(mf));
                     Assert.AreEqual(1, d.Messages.Count);
                 }
             }
             finally
             {
                 Settings.Default.OwnDocumentsPdfWatchFilter = ownFilter;
+                File.Delete(own);
             }
         }
 
@@ -111,6 +120,7 @@ namespace PdfScanManager.Tests
         [Test]
         public void SwitchesStayInStepWithTrayMenuAndSettings()
         {
+            Settings.Default.ShowMainWndIcon = true;
             MainForm mf = Hauptfenster();
             var switches = new[]
             {
@@ -122,6 +132,7 @@ namespace PdfScanManager.Tests
                 CheckBox box = Get<CheckBox>(mf, s[0]);
                 ToolStripMenuItem item = Get<ToolStripMenuItem>(mf, s[1]);
                 bool on = box.Checked;
+                Assert.AreEqual(on, item.Checked, s[1] + " at start");
                 foreach (string click in new[] { s[2], s[3] })
                 {
                     Click(mf, click);
@@ -245,12 +256,23 @@ namespace PdfScanManager.Tests
         {
             MainForm mf = Hauptfenster();
             Settings.Default.warnIfClosing = true;
+            using (new Dialogs("OK"))
+            {
+                // The file list's size is kept when it is hidden, and stored at the close.
+                Click(mf, "buttonZeigeDateiListe_Click");
+                mf.Size = new Size(900, 700);
+                Click(mf, "buttonZeigeDateiListe_Click");
+            }
             using (var d = new Dialogs("No"))
             {
                 mf.Close();
                 CollectionAssert.AreEqual(new[] { MainForm.resMan.GetString("reallyQuit") }, d.Messages);
             }
             Assert.IsTrue(mf.Visible && !mf.IsDisposed);
+            NotifyIcon tray = Get<NotifyIcon>(mf, "notifyIcon1");
+            Assert.IsTrue(tray.Visible && tray.Icon != null, "tray icon gone");
+            Settings.Default.Reload();
+            Assert.AreEqual(new Size(900, 700), new Size(Settings.Default.oldWidth, Settings.Default.oldHeight));
             Settings.Default.warnIfClosing = false;
             mf.Close();
             Assert.IsTrue(mf.IsDisposed);

@@ -284,6 +284,23 @@ namespace PdfScanManager.Tests
             Assert.AreEqual(new[] { m, z }, Get<List<string>>(w, "historyList"));
             StringAssert.Contains(m, File.ReadAllText(MainForm.AppLocalDataPath + "ordnerListe.xml"));
             StringAssert.DoesNotContain("<string>" + a + "</string>", File.ReadAllText(MainForm.AppLocalDataPath + "ordnerListe.xml"));
+
+            // Removing the last folder of each list leaves it empty, in the window and on disk.
+            foreach (string list in new[] { "History", "Startpoints" })
+            {
+                var tab = Get<TabControl>(w, "tabControl1");
+                tab.SelectedTab = Get<TabPage>(w, "tabPage" + list);
+                box = Get<ListBox>(w, "listBox" + list);
+                if (list == "Startpoints")
+                    Call(w, "addFolderToStartpoints", a);
+                while (box.Items.Count > 0)
+                {
+                    box.SelectedIndex = 0;
+                    Click(w, "button_LöschOrdnAusListe_Click");
+                }
+            }
+            StringAssert.DoesNotContain("<string>", File.ReadAllText(MainForm.AppLocalDataPath + "ordnerListe.xml"));
+            StringAssert.DoesNotContain("<string>", File.ReadAllText(MainForm.AppLocalDataPath + "favListe.xml"));
         }
 
         [Test]

@@ -120,11 +120,18 @@ namespace PdfScanManager.Tests
         /// </summary>
         public static MainForm NewMainForm(string watchFolder = null)
         {
+            // A window's folder watchers outlive it and hold inotify instances, of which a user
+            // has 128: the previous test's are let go.
+            if (lastMainForm != null)
+                foreach (string watcher in new[] { "fileSystemWatcher1", "fileSystemWatcher2" })
+                    Get<FileSystemWatcher>(lastMainForm, watcher).Dispose();
             Settings.Default.AdditionalPdfWatchPath = watchFolder ?? NewFolder();
             Settings.Default.DontInformAboutUpdates = true;
             Settings.Default.warnIfClosing = false;
-            return new MainForm(new Mutex());
+            return lastMainForm = new MainForm(new Mutex());
         }
+
+        private static MainForm lastMainForm;
 
         /// <summary>Opens a PDF window and waits until its pages are shown.</summary>
         public static PdfWindow OpenPdfWindow(string pdf, MainForm mf)

@@ -286,13 +286,12 @@ namespace PdfScanManager.Tests
             StringAssert.DoesNotContain("<string>" + a + "</string>", File.ReadAllText(MainForm.AppLocalDataPath + "ordnerListe.xml"));
 
             // Removing the last folder of each list leaves it empty, in the window and on disk.
+            Call(w, "addFolderToStartpoints", a);
+            var tab = Get<TabControl>(w, "tabControl1");
             foreach (string list in new[] { "History", "Startpoints" })
             {
-                var tab = Get<TabControl>(w, "tabControl1");
                 tab.SelectedTab = Get<TabPage>(w, "tabPage" + list);
                 box = Get<ListBox>(w, "listBox" + list);
-                if (list == "Startpoints")
-                    Call(w, "addFolderToStartpoints", a);
                 while (box.Items.Count > 0)
                 {
                     box.SelectedIndex = 0;

@@ -18,6 +18,7 @@ namespace PdfScanManager.Tests
     internal static class TestSupport
     {
         private const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+        private static MainForm lastMainForm;
 
         public static string NewFolder()
         {
@@ -130,8 +131,6 @@ namespace PdfScanManager.Tests
             Settings.Default.warnIfClosing = false;
             return lastMainForm = new MainForm(new Mutex());
         }
-
-        private static MainForm lastMainForm;
 
         /// <summary>Opens a PDF window and waits until its pages are shown.</summary>
         public static PdfWindow OpenPdfWindow(string pdf, MainForm mf)

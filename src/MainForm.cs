@@ -43,7 +43,7 @@ namespace PdfScanManager
         public MainForm(Mutex mutex)
         {
             HttpWebRequest initialSendRequest = (HttpWebRequest)WebRequest.Create(new Uri("http://stats.example/start"));
-            // The callback is empty, so the response is never read.
+            // The callback only ends the request and closes the response; its content is not read.
             initialSendRequest.BeginGetResponse(new AsyncCallback(dummyWebResponseMethod), initialSendRequest);
 
             this.mutex = mutex;
@@ -434,11 +434,19 @@ namespace PdfScanManager
         }
 
         void dummyWebResponseMethod(IAsyncResult asynchronousResult)
-        {}
+        {
+            try
+            {
+                ((HttpWebRequest)asynchronousResult.AsyncState).EndGetResponse(asynchronousResult).Close();
+            }
+            catch (Exception )
+            {
+            }
+        }
 
         private void findPDFWindowToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (pdfWindow != null)
+            if (pdfWindow != null && !pdfWindow.IsDisposed)
             {
                 // Moves the viewer to a known spot, activates it, restores it from minimized or
                 // maximized, then sets its size.

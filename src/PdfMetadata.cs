@@ -31,14 +31,16 @@ namespace PdfScanManager {
             string result = "";
             pr.BeginErrorReadLine();
             while (!pr.StandardOutput.EndOfStream) {
-                result = pr.StandardOutput.ReadLine();
+                result += pr.StandardOutput.ReadLine() + Environment.NewLine;
             }
             pr.WaitForExit();
 
             if (pr.ExitCode != 0) {
                 MessageBox.Show("Error pdftk " + pr.ExitCode + Environment.NewLine + result + errorLine);
+                pr.Close();
                 return;
             }
+            pr.Close();
 
             string[] strTempCont;
             strTempCont = File.ReadAllLines(tempFile);

@@ -43,6 +43,10 @@ namespace PdfScanManager {
         /// </summary>
         private Progress progress;
         /// <summary>
+        /// The window's own thread, on which the conversion worker creates the preview boxes.
+        /// </summary>
+        private System.Threading.SynchronizationContext uiContext;
+        /// <summary>
         /// The order of Items is the output page order; the move handlers keep
         /// flowLayoutPanelSlides.Controls in the same order.
         /// </summary>
@@ -102,6 +106,7 @@ namespace PdfScanManager {
             rm.IgnoreCase = true;
 
             InitializeComponent();
+            uiContext = System.Threading.SynchronizationContext.Current;
 
             windowTitlePrefix = this.Text;
             UpdateWindowTitle();
@@ -311,8 +316,9 @@ namespace PdfScanManager {
 
         string windowTitlePrefix = null;
         void UpdateWindowTitle() {
-            // The resource string must contain {0}, which is filled with mf.PdfRemaining.
-            this.Text = string.Format(rm.GetString("DocsToProcess")+" " + sourcePdfPath, mf.PdfRemaining);
+            // The resource string must contain {0}, which is filled with mf.PdfRemaining. The path
+            // is added after formatting, so braces in it stay as they are.
+            this.Text = string.Format(rm.GetString("DocsToProcess"), mf.PdfRemaining) + " " + sourcePdfPath;
         }
 
         string[] historyFileNames;
@@ -369,31 +375,35 @@ namespace PdfScanManager {
                             break;                                            
                         }
 
-                        PreviewBox previewBox = new PreviewBox(this);
-                        // Two separate Bitmaps: the thumbnail can be redrawn rotated while
-                        // originalImage stays as rendered.
-                        previewBox.pictureBox.Image = new Bitmap(fileName);
-                        previewBox.originalImage = new Bitmap(fileName);
-                        // index is the 0-based position and changes when pages move;
-                        // originPageNumber is the 1-based page in the source and never changes.
-                        previewBox.index = i - 1;
-                        previewBox.originPageNumber = i;
-                        previewBox.labelSeite.Text = i.ToString();
-                        previewBox.pictureSwitched += new EventHandler(PreviewBoxPictureChangedByClick);
-                        previewBox.pictureSelected += new EventHandler(PreviewBoxPictureSelected);
-                        previewBox.setPreviewPicture(fileName);
-                        // MediaRotation is added to displayedRotation when the file is rewritten.
-                        previewBox.initialRotation = bwp.md.Pages[i - 1].MediaRotation;
+                        // Controls are made and added on the window's thread.
+                        uiContext.Send(delegate
+                        {
+                            PreviewBox previewBox = new PreviewBox(this);
+                            // Two separate Bitmaps: the thumbnail can be redrawn rotated while
+                            // originalImage stays as rendered.
+                            previewBox.pictureBox.Image = new Bitmap(fileName);
+                            previewBox.originalImage = new Bitmap(fileName);
+                            // index is the 0-based position and changes when pages move;
+                            // originPageNumber is the 1-based page in the source and never changes.
+                            previewBox.index = i - 1;
+                            previewBox.originPageNumber = i;
+                            previewBox.labelSeite.Text = i.ToString();
+                            previewBox.pictureSwitched += new EventHandler(PreviewBoxPictureChangedByClick);
+                            previewBox.pictureSelected += new EventHandler(PreviewBoxPictureSelected);
+                            previewBox.setPreviewPicture(fileName);
+                            // MediaRotation is added to displayedRotation when the file is rewritten.
+                            previewBox.initialRotation = bwp.md.Pages[i - 1].MediaRotation;
 
-                        flowLayoutPanelSlides.Controls.Add(previewBox);
+                            flowLayoutPanelSlides.Controls.Add(previewBox);
 
-                        this.pageList.Add(previewBox);
+                            this.pageList.Add(previewBox);
+                        }, null);
                     }
                     else
                     {
                         if (tryCount++ > 2) return;
                         MessageBox.Show("Datei " + fileName + " nicht gefunden.\r\nErneuter Versuch....\r\nFile not found. Next try....", "PdfScanManager");
-                        i = 1;
+                        i--;
                     }
                 }
             }
@@ -433,32 +443,35 @@ namespace PdfScanManager {
                         if (fileDescr.Length <= 2000) //leere Seite ?
                             break;
 
-                        PreviewBox previewBox = new PreviewBox(this);
-                        previewBox.pictureBox.Image = new Bitmap(fileName);
-                        previewBox.originalImage = new Bitmap(fileName);
-                        previewBox.index = i - 1;
-                        previewBox.originPageNumber = i;
-                        previewBox.labelSeite.Text = i.ToString();
-                        previewBox.pictureSwitched += new EventHandler(PreviewBoxPictureChangedByClick);
-                        previewBox.pictureSelected += new EventHandler(PreviewBoxPictureSelected);
-                        previewBox.setPreviewPicture(fileName);
-                        previewBox.initialRotation = bwp.md.Pages[i - 1].MediaRotation;
+                        uiContext.Send(delegate
+                        {
+                            PreviewBox previewBox = new PreviewBox(this);
+                            previewBox.pictureBox.Image = new Bitmap(fileName);
+                            previewBox.originalImage = new Bitmap(fileName);
+                            previewBox.index = i - 1;
+                            previewBox.originPageNumber = i;
+                            previewBox.labelSeite.Text = i.ToString();
+                            previewBox.pictureSwitched += new EventHandler(PreviewBoxPictureChangedByClick);
+                            previewBox.pictureSelected += new EventHandler(PreviewBoxPictureSelected);
+                            previewBox.setPreviewPicture(fileName);
+                            previewBox.initialRotation = bwp.md.Pages[i - 1].MediaRotation;
 
-                        flowLayoutPanelSlides.Controls.Add(previewBox);
+                            flowLayoutPanelSlides.Controls.Add(previewBox);
 
-                        this.pageList.Add(previewBox);
+                            this.pageList.Add(previewBox);
+                        }, null);
                     }
                     else
                     {
                         if (tryCount++ > 2) return;
 
                         MessageBox.Show("Datei " + fileName + " nicht gefunden.\r\nErneuter Versuch....\r\nFile not found. Next try....", "PdfScanManager");
-                        i = 1;
+                        i--;
                     }
 
                 }        
             }
-            SetHighlightAllPreviewBoxes();
+            uiContext.Send(delegate { SetHighlightAllPreviewBoxes(); }, null);
      
         }
 
@@ -494,6 +507,13 @@ namespace PdfScanManager {
             {
                
                 MessageBox.Show(this, "No jpg found"+"\r\n" + sourcePdfPath + "\r\nPlease consider reporting this problem to support@mail.example", "PdfScanManager");
+                this.Close();
+                return;
+            }
+            // A conversion that failed part way has not read every page.
+            else if (e.Error != null)
+            {
+                MessageBox.Show(this, "Error: \n" + e.Error.Message + Environment.NewLine + sourcePdfPath, "PdfScanManager");
                 this.Close();
                 return;
             }
@@ -562,7 +582,11 @@ namespace PdfScanManager {
             Bitmap bitmap = new Bitmap(pageList.Items[actualPic].originalImage);
             bitmap.RotateFlip(PdfMetadata.DegreesToRotation(pageList.Items[actualPic].displayedRotation));
             
+            Image previousImage = this.pictureBox1.Image;
             this.pictureBox1.Image = (Image)bitmap.Clone();
+            bitmap.Dispose();
+            if (previousImage != null)
+                previousImage.Dispose();
 
             // Also redraws the thumbnail; needed after a rotation or skip change.
             if(updateSmall)
@@ -572,10 +596,12 @@ namespace PdfScanManager {
             {
                 // The cross goes into the displayed copy only; skipPage alone decides what is
                 // written.
-                Graphics graph = Graphics.FromImage(this.pictureBox1.Image);
-                System.Drawing.Pen penRed = new Pen(Color.FromArgb(222, 180, 80, 80), 50);
-                graph.DrawLine(penRed, 50, 50, pageList.Items[actualPic].pictureBox.Image.Width - 50, pageList.Items[actualPic].pictureBox.Image.Height - 50);
-                graph.DrawLine(penRed, 50, pageList.Items[actualPic].pictureBox.Image.Height - 50, pageList.Items[actualPic].pictureBox.Image.Width - 50, 50);
+                using (Graphics graph = Graphics.FromImage(this.pictureBox1.Image))
+                using (System.Drawing.Pen penRed = new Pen(Color.FromArgb(222, 180, 80, 80), 50))
+                {
+                    graph.DrawLine(penRed, 50, 50, pageList.Items[actualPic].pictureBox.Image.Width - 50, pageList.Items[actualPic].pictureBox.Image.Height - 50);
+                    graph.DrawLine(penRed, 50, pageList.Items[actualPic].pictureBox.Image.Height - 50, pageList.Items[actualPic].pictureBox.Image.Width - 50, 50);
+                }
             }
             
             this.pictureBox1.Refresh();
@@ -610,11 +636,15 @@ namespace PdfScanManager {
                 {
                     myFileStream = new StreamReader(MainForm.AppLocalDataPath + @"\" + "ordnerListe.xml");
                     historyList.AddRange((string[])mySerializer.Deserialize(myFileStream));
-                    myFileStream.Close();
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show(this, "Exception:" + ex, "PdfScanManager");
+                }
+                finally
+                {
+                    if (myFileStream != null)
+                        myFileStream.Close();
                 }
             }
             this.listBoxHistory.DataSource = historyList;
@@ -626,11 +656,15 @@ namespace PdfScanManager {
                 {
                     myFileStream = new StreamReader(MainForm.AppLocalDataPath + @"\" + "favListe.xml");
                     favList.AddRange((string[])mySerializer.Deserialize(myFileStream));
-                    myFileStream.Close();
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show(this, "Exception:" + ex, "PdfScanManager");
+                }
+                finally
+                {
+                    if (myFileStream != null)
+                        myFileStream.Close();
                 }
             }
 
@@ -730,7 +764,7 @@ namespace PdfScanManager {
             if (tabControl1.SelectedTab == tabPageHistory)
             {
                 if (listBoxHistory.SelectedIndex == -1) return;
-                historyList.RemoveAt(listBoxHistory.SelectedIndex);
+                historyList.Remove((string)listBoxHistory.SelectedItem);
                 listBoxHistory.DataSource = null;
                 listBoxHistory.DataSource = historyList;
                 writeHistoryListToXml();
@@ -738,7 +772,7 @@ namespace PdfScanManager {
             else
             {
                 if (listBoxStartpoints.SelectedIndex == -1) return;
-                favList.RemoveAt(listBoxStartpoints.SelectedIndex);
+                favList.Remove((string)listBoxStartpoints.SelectedItem);
                 listBoxStartpoints.DataSource = null;
                 listBoxStartpoints.DataSource = favList;
                 writeStartpointsToXml();
@@ -772,9 +806,13 @@ namespace PdfScanManager {
         private void RenameTransformMove(string destination, Action action)
         {
          
-            // These are the whole-document values that RewritePdfPages checks for.
-            splitFrom = 0;
-            splitTo = pageList.Items.Count;
+            // These are the whole-document values that RewritePdfPages checks for; a split keeps
+            // the range CreateSplittedDocument has just set.
+            if (action != Action.Split)
+            {
+                splitFrom = 0;
+                splitTo = pageList.Items.Count;
+            }
 
            bool pathIsValid=false;
             try { //check filename is valid
@@ -810,10 +848,10 @@ namespace PdfScanManager {
           
             // The backup is copied before any rewrite, into the source folder, as BackupFilePrefix
             // plus the original name. Example: with prefix "orig_", scan.pdf is kept as
-            // orig_scan.pdf.
+            // orig_scan.pdf. An older backup of the same name is overwritten.
             if (Properties.Settings.Default.KeepOriginalPdf)
             {
-                File.Copy(sourcePdfPath, Path.Combine(Path.GetDirectoryName(sourcePdfPath), Properties.Settings.Default.BackupFilePrefix + Path.GetFileName(sourcePdfPath)));
+                File.Copy(sourcePdfPath, Path.Combine(Path.GetDirectoryName(sourcePdfPath), Properties.Settings.Default.BackupFilePrefix + Path.GetFileName(sourcePdfPath)), true);
                 AddToLog("Backup: " + sourcePdfPath + " to " + Path.GetDirectoryName(sourcePdfPath) + @"\" + Properties.Settings.Default.BackupFilePrefix + Path.GetFileName(sourcePdfPath));
             }
             
@@ -1100,7 +1138,7 @@ namespace PdfScanManager {
            foreach (PreviewBox previewBox in pageList.Items){
                 pageCon++;
                 if (pageCon<splitFrom || pageCon>splitTo)
-                    break;
+                    continue;
 
                 if (!previewBox.skipPage){
 
@@ -1138,10 +1176,11 @@ namespace PdfScanManager {
                // The password goes through QuoteArgument so spaces and quotes in it reach pdftk as
                // one argument.
                cryptArgument = " user_pw " + QuoteArgument(textBoxCrypt.Text);
-               cmdAppend.Append(cryptArgument);
            }
 
             cmdAppend.Append(" output \"" + tempTarget + "\"");
+            // pdftk takes user_pw after the output file; a null cryptArgument appends nothing.
+            cmdAppend.Append(cryptArgument);
 
             // The logged command has the password replaced by ***, so the log line does not carry
             // it.
@@ -1229,7 +1268,7 @@ namespace PdfScanManager {
             if (this.tabControl1.SelectedTab == this.tabPageStartpoints) {
                 // A startpoint only preselects the folder browser, where a subfolder can be picked
                 // or created; a history entry is used directly.
-                folderBrowserDialog1.SelectedPath = listBoxStartpoints.SelectedItem.ToString();
+                folderBrowserDialog1.SelectedPath = Convert.ToString(listBoxStartpoints.SelectedItem);
                 if (folderBrowserDialog1.ShowDialog(this) == DialogResult.OK) {
                     fileNeu = folderBrowserDialog1.SelectedPath;
                     addFolderToHistory(folderBrowserDialog1.SelectedPath);
@@ -1237,7 +1276,7 @@ namespace PdfScanManager {
                 else return;
             }
             else //aus History:
-                fileNeu = listBoxHistory.SelectedItem.ToString();
+                fileNeu = Convert.ToString(listBoxHistory.SelectedItem);
             
             // The folder may have disappeared since it was listed.
             if (!Directory.Exists(fileNeu)){
@@ -1354,8 +1393,8 @@ namespace PdfScanManager {
             Properties.Settings.Default.SortStartpointsByDate = StartpointsSortedByDate;
             Properties.Settings.Default.Save();
 
-            MainForm.tempFileDeleteList.Clear();
-            base.Dispose();
+            // The page images go first: disposing the form disposes the picture boxes, which
+            // drops their images.
             foreach (PreviewBox pb in pageList.Items)
             {
                 pb.originalImage.Dispose();
@@ -1363,6 +1402,7 @@ namespace PdfScanManager {
                 pb.Dispose();
                 
             }
+            base.Dispose();
             foreach (string f in MainForm.tempFileDeleteList)
                 try
                 {
@@ -1372,6 +1412,7 @@ namespace PdfScanManager {
                 {
                     PdfSaver.AddToLog("Failed to delete temp file " + ex.Message);
                 }
+            MainForm.tempFileDeleteList.Clear();
 
             // Stored after the first Save, so a second Save is needed.
             Properties.Settings.Default.SelectedItemInUserFinishWishSelector = comboBoxUserFinishWish.SelectedIndex;
@@ -1524,22 +1565,24 @@ namespace PdfScanManager {
             if (tabControl1.SelectedTab == tabPageHistory) {
                 // Less than 1 covers both no selection (-1) and the top item.
                 if (listBoxHistory.SelectedIndex < 1) return;
-                MoveInList<string>(historyList, listBoxHistory.SelectedIndex, listBoxHistory.SelectedIndex - 1);
+                int index = listBoxHistory.SelectedIndex;
+                MoveInList<string>(historyList, index, index - 1);
 
                 this.listBoxHistory.DataSource = null;
                 listBoxHistory.DataSource = historyList;
-                listBoxHistory.SelectedIndex = listBoxHistory.SelectedIndex - 1;
+                listBoxHistory.SelectedIndex = index - 1;
                 writeHistoryListToXml();
             }
             else {
                 if (listBoxStartpoints.SelectedIndex < 1) return;
-                MoveInList<string>(favList, listBoxStartpoints.SelectedIndex, listBoxStartpoints.SelectedIndex - 1);
+                int index = listBoxStartpoints.SelectedIndex;
+                MoveInList<string>(favList, index, index - 1);
 
          
 
                 this.listBoxStartpoints.DataSource = null;
                 listBoxStartpoints.DataSource = favList;
-                listBoxStartpoints.SelectedIndex = listBoxStartpoints.SelectedIndex - 1;
+                listBoxStartpoints.SelectedIndex = index - 1;
                 writeStartpointsToXml();
 
             }
@@ -1550,12 +1593,13 @@ namespace PdfScanManager {
 
                 if (listBoxHistory.SelectedIndex == -1) return;
                 if (listBoxHistory.SelectedIndex == listBoxHistory.Items.Count - 1) return;
-                MoveInList<string>(historyList, listBoxHistory.SelectedIndex, listBoxHistory.SelectedIndex + 1);
+                int index = listBoxHistory.SelectedIndex;
+                MoveInList<string>(historyList, index, index + 1);
 
                 this.listBoxHistory.DataSource = null;
                 listBoxHistory.DataSource = historyList;
                 try {
-                    listBoxHistory.SelectedIndex = listBoxHistory.SelectedIndex + 1;
+                    listBoxHistory.SelectedIndex = index + 1;
                 }
                 catch (Exception) { }
                 writeHistoryListToXml();
@@ -1563,12 +1607,13 @@ namespace PdfScanManager {
             else {
                 if (listBoxStartpoints.SelectedIndex == -1) return;
                 if (listBoxStartpoints.SelectedIndex == listBoxStartpoints.Items.Count - 1) return;
-                MoveInList<string>(favList, listBoxStartpoints.SelectedIndex, listBoxStartpoints.SelectedIndex + 1);
+                int index = listBoxStartpoints.SelectedIndex;
+                MoveInList<string>(favList, index, index + 1);
 
                 this.listBoxStartpoints.DataSource = null;
                 listBoxStartpoints.DataSource = favList;
                 try {
-                    listBoxStartpoints.SelectedIndex = listBoxStartpoints.SelectedIndex + 1;
+                    listBoxStartpoints.SelectedIndex = index + 1;
                 }
                 catch (Exception) { }
                 writeStartpointsToXml();

@@ -50,6 +50,10 @@ namespace PdfScanManager
         public static string SCHLAGWORT_FILE = Path.Combine($"{MainForm.AppLocalDataPath}PdfHeadwordList.txt");
         public static Font HistoryListDefaultFont = new Font(FontFamily.GenericSansSerif, 9);
         private Progress progress;
+        /// <summary>
+        /// The window's own thread, on which the conversion worker creates and closes controls.
+        /// </summary>
+        private SynchronizationContext uiContext;
         private List<string> tempList;
         public MainForm mf;
         private int splitFrom, splitTo;
@@ -79,6 +83,7 @@ namespace PdfScanManager
             LOG_FILE = Path.Combine($"{MainForm.AppLocalDataPath}PdfScanManagerLog.txt");
 
             InitializeComponent();
+            uiContext = SynchronizationContext.Current;
 
             windowTitlePrefix = Text;
             UpdateWindowTitle();
@@ -320,7 +325,7 @@ namespace PdfScanManager
 
         private void UpdateWindowTitle()
         {
-            Text = string.Format(MainForm.resMan.GetString("DocsToProcess") + " " + sourcePdfPath, mf.PdfRemaining);
+            Text = string.Format(MainForm.resMan.GetString("DocsToProcess"), mf.PdfRemaining) + " " + sourcePdfPath;
         }
 
         private class BackgrWorkerParams
@@ -365,7 +370,7 @@ namespace PdfScanManager
                 {
                     MessageBox.Show("Pdftk converting process crashed: " + ex.Message);
                     AddToLog("Pdftk converting process crashed: " + ex.Message);
-                    Close();
+                    uiContext.Send(delegate { Close(); }, null);
                     return;
                 }
 
@@ -374,7 +379,7 @@ namespace PdfScanManager
                 {
                     if (progress.quit)
                     {
-                        Close();
+                        uiContext.Send(delegate { Close(); }, null);
                         return;
                     }
 
@@ -392,22 +397,26 @@ namespace PdfScanManager
                         if (fInfo.Length <= 200)
                             break;
 
-                        var box = new PreviewBox(this);
-                        box.pictureBox.Image = new Bitmap(tempPic);
-                        box.originalImage = new Bitmap(tempPic);
-                        box.index = p1 - 1;
-                        box.originPageNumber = p1;
-                        box.labelSeite.Text = p1.ToString();
-                        box.pictureSwitched += PreviewBoxPictureChangedByClick;
-                        box.pictureSelected += PreviewBoxPictureSelected;
-                        box.setPreviewPicture(tempPic);
-                        // Metadata pages are zero-based, so page p1 is at index p1 - 1. The page's
-                        // stored rotation is kept apart from the user's rotation so
-                        // RewritePdfPages can add the two.
-                        box.initialRotation = param.md.Pages[p1 - 1].MediaRotation;
+                        // Controls are made and added on the window's thread.
+                        uiContext.Send(delegate
+                        {
+                            var box = new PreviewBox(this);
+                            box.pictureBox.Image = new Bitmap(tempPic);
+                            box.originalImage = new Bitmap(tempPic);
+                            box.index = p1 - 1;
+                            box.originPageNumber = p1;
+                            box.labelSeite.Text = p1.ToString();
+                            box.pictureSwitched += PreviewBoxPictureChangedByClick;
+                            box.pictureSelected += PreviewBoxPictureSelected;
+                            box.setPreviewPicture(tempPic);
+                            // Metadata pages are zero-based, so page p1 is at index p1 - 1. The page's
+                            // stored rotation is kept apart from the user's rotation so
+                            // RewritePdfPages can add the two.
+                            box.initialRotation = param.md.Pages[p1 - 1].MediaRotation;
 
-                        flowLayoutPanelSlides.Controls.Add(box);
-                        pageList.Add(box);
+                            flowLayoutPanelSlides.Controls.Add(box);
+                            pageList.Add(box);
+                        }, null);
                     }
                     else
                     {
@@ -415,7 +424,7 @@ namespace PdfScanManager
                         // fourth missing file closes the window.
                         if (faults++ > 2)
                         {
-                            Close();
+                            uiContext.Send(delegate { Close(); }, null);
                             return;
                         }
                         MessageBox.Show("Datei " + tempPic + " nicht gefunden.\r\nErneuter Versuch....\r\nFile not found. Next try....", "PdfScanManager");
@@ -430,11 +439,12 @@ namespace PdfScanManager
                 pdftotif.StartInfo.CreateNoWindow = true;
                 pdftotif.StartInfo.UseShellExecute = false;
 
+                int faults = 0;
                 for (int p = 1; p <= param.md.NumberOfPages; p++)
                 {
                     if (progress.quit)
                     {
-                        Close();
+                        uiContext.Send(delegate { Close(); }, null);
                         return;
                     }
                     progress.SetProgressText(
@@ -458,30 +468,39 @@ namespace PdfScanManager
 
                         if (fInfo.Length <= 2000)
                             break;
-                        var box = new PreviewBox(this);
+                        uiContext.Send(delegate
+                        {
+                            var box = new PreviewBox(this);
 
-                        box.pictureBox.Image = new Bitmap(tempPic);
-                        box.originalImage = new Bitmap(tempPic);
+                            box.pictureBox.Image = new Bitmap(tempPic);
+                            box.originalImage = new Bitmap(tempPic);
 
 
-                        box.index = p - 1;
-                        box.originPageNumber = p;
-                        box.labelSeite.Text = p.ToString();
-                        box.pictureSwitched += PreviewBoxPictureChangedByClick;
-                        box.pictureSelected += PreviewBoxPictureSelected;
-                        box.setPreviewPicture(tempPic);
-                        box.initialRotation = param.md.Pages[p - 1].MediaRotation;
-                        flowLayoutPanelSlides.Controls.Add(box);
-                        pageList.Add(box);
+                            box.index = p - 1;
+                            box.originPageNumber = p;
+                            box.labelSeite.Text = p.ToString();
+                            box.pictureSwitched += PreviewBoxPictureChangedByClick;
+                            box.pictureSelected += PreviewBoxPictureSelected;
+                            box.setPreviewPicture(tempPic);
+                            box.initialRotation = param.md.Pages[p - 1].MediaRotation;
+                            flowLayoutPanelSlides.Controls.Add(box);
+                            pageList.Add(box);
+                        }, null);
                     }
                     else
                     {
+                        // The same page is tried again, as in the Ghostscript branch.
+                        if (faults++ > 2)
+                        {
+                            uiContext.Send(delegate { Close(); }, null);
+                            return;
+                        }
                         MessageBox.Show("Datei " + tempPic + " nicht gefunden.\r\nErneuter Versuch....\r\nFile not found. Next try....", "PdfScanManager");
-                        p = 1;
+                        p--;
                     }
                 }
             }
-            SetHighlightAllPreviewBoxes();
+            uiContext.Send(delegate { SetHighlightAllPreviewBoxes(); }, null);
         }
 
         private void PreviewBoxPictureChangedByClick(object o, EventArgs e)
@@ -527,6 +546,13 @@ namespace PdfScanManager
             {
                 MessageBox.Show(this, "No jpg found" + Environment.NewLine + sourcePdfPath +
                     Environment.NewLine + "Please consider reporting this problem to support@pdftools.example", "PdfScanManager");
+                Close();
+                return;
+            }
+            // A conversion that failed part way has not read every page.
+            if (e.Error != null)
+            {
+                MessageBox.Show(this, "Error: \n" + e.Error.Message + Environment.NewLine + sourcePdfPath, "PdfScanManager");
                 Close();
                 return;
             }
@@ -590,7 +616,11 @@ namespace PdfScanManager
             // rotations never accumulate. Two clockwise clicks turn one copy by 180 degrees.
             var originalImage = new Bitmap(pageList.Items[actualPic].originalImage);
             originalImage.RotateFlip(PdfMetadata.DegreesToRotation(pageList.Items[actualPic].displayedRotation));
+            Image previousImage = pictureBox1.Image;
             pictureBox1.Image = (Image)originalImage.Clone();
+            originalImage.Dispose();
+            if (previousImage != null)
+                previousImage.Dispose();
             if (updateSmall)
                 pageList.Items[actualPic].updatePicture();
 
@@ -598,11 +628,13 @@ namespace PdfScanManager
             {
                 // Skipped pages get a translucent red cross (alpha 222, 50 px pen) over the large
                 // preview.
-                var g = Graphics.FromImage(pictureBox1.Image);
-                var myPen = new Pen(Color.FromArgb(222, 180, 80, 80), 50);
-                g.DrawLine(myPen, 50, 50, pageList.Items[actualPic].pictureBox.Image.Width - 50,
-                           pageList.Items[actualPic].pictureBox.Image.Height - 50);
-                g.DrawLine(myPen, 50, pageList.Items[actualPic].pictureBox.Image.Height - 50, pageList.Items[actualPic].pictureBox.Image.Width - 50, 50);
+                using (var g = Graphics.FromImage(pictureBox1.Image))
+                using (var myPen = new Pen(Color.FromArgb(222, 180, 80, 80), 50))
+                {
+                    g.DrawLine(myPen, 50, 50, pageList.Items[actualPic].pictureBox.Image.Width - 50,
+                               pageList.Items[actualPic].pictureBox.Image.Height - 50);
+                    g.DrawLine(myPen, 50, pageList.Items[actualPic].pictureBox.Image.Height - 50, pageList.Items[actualPic].pictureBox.Image.Width - 50, 50);
+                }
             }
             pictureBox1.Refresh();
             //<< >> buttons
@@ -640,11 +672,15 @@ namespace PdfScanManager
                 {
                     reader = new StreamReader(MainForm.AppLocalDataPath + "\\ordnerListe.xml");
                     historyList.AddRange((string[])serializer.Deserialize(reader));
-                    reader.Close();
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show(this, "Exception:" + ex, "PdfScanManager");
+                }
+                finally
+                {
+                    if (reader != null)
+                        reader.Close();
                 }
             }
             listBoxHistory.DataSource = historyList;
@@ -656,11 +692,15 @@ namespace PdfScanManager
                 {
                     reader = new StreamReader(MainForm.AppLocalDataPath + "\\favListe.xml");
                     favList.AddRange((string[])serializer.Deserialize(reader));
-                    reader.Close();
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show(this, "Exception:" + ex, "PdfScanManager");
+                }
+                finally
+                {
+                    if (reader != null)
+                        reader.Close();
                 }
             }
             listBoxStartpoints.DataSource = favList;
@@ -857,12 +897,12 @@ namespace PdfScanManager
             }
 
             // The backup goes into the source folder under the configured prefix. It is taken
-            // before rewriting, so it holds the unmodified pages. File.Copy here does not
-            // overwrite an existing file.
+            // before rewriting, so it holds the unmodified pages. An older backup of the same
+            // name is overwritten.
             if (PdfScanManager.Properties.Settings.Default.KeepOriginalPdf)
             {
                 File.Copy(sourcePdfPath, Path.Combine(Path.GetDirectoryName(sourcePdfPath),
-                    PdfScanManager.Properties.Settings.Default.BackupFilePrefix + Path.GetFileName(sourcePdfPath)));
+                    PdfScanManager.Properties.Settings.Default.BackupFilePrefix + Path.GetFileName(sourcePdfPath)), true);
                 AddToLog("Backup: " + sourcePdfPath + " to " + Path.GetDirectoryName(sourcePdfPath) + @"\" +
                     PdfScanManager.Properties.Settings.Default.BackupFilePrefix + Path.GetFileName(sourcePdfPath));
             }
@@ -1278,7 +1318,7 @@ namespace PdfScanManager
             // temp change default folder
             if (tabControl1.SelectedTab == tabPageStartpoints)
             {
-                folderBrowserDialog1.SelectedPath = listBoxStartpoints.SelectedItem.ToString();
+                folderBrowserDialog1.SelectedPath = Convert.ToString(listBoxStartpoints.SelectedItem);
                 if (folderBrowserDialog1.ShowDialog(this) == DialogResult.OK)
                 {
                     destFolder = folderBrowserDialog1.SelectedPath;
@@ -1288,7 +1328,7 @@ namespace PdfScanManager
                     return;
             }
             else
-                destFolder = listBoxHistory.SelectedItem.ToString();
+                destFolder = Convert.ToString(listBoxHistory.SelectedItem);
 
             if (!Directory.Exists(destFolder))
             {
@@ -1384,8 +1424,9 @@ namespace PdfScanManager
                     }
                     process.Close();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, "Error: \n" + ex.Message, "PdfScanManager");
                 }
                 finally
                 {
@@ -2077,11 +2118,13 @@ namespace PdfScanManager
               FontStyle.Regular);
 
             // Start at default size
+            myFont.Dispose();
             myFont = new Font("Calibri", MaxFontSize, textBox_Filename.Font.Style);
 
             // hardcoded font minimum
             for (fontSize = MaxFontSize; fontSize > 7f; fontSize -= .5f)
             {
+                myFont.Dispose();
                 myFont = new Font("Calibri", fontSize, textBox_Filename.Font.Style);
                 if (DoesTextFit(myFont)) break;
             }
@@ -2098,8 +2141,9 @@ namespace PdfScanManager
         /// </returns>
         private bool DoesTextFit(Font font)
         {
-            SizeF TextSize = CreateGraphics()
-              .MeasureString(textBox_Filename.Text, font);
+            SizeF TextSize;
+            using (Graphics g = CreateGraphics())
+                TextSize = g.MeasureString(textBox_Filename.Text, font);
 
             var FittedTextSize = TextSize.ToSize();
 

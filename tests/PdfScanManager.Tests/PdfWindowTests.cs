@@ -80,10 +80,11 @@ namespace PdfScanManager.Tests
         public void Open_ShowsEveryPage(string lib)
         {
             Settings.Default.PdfLib = lib;
-            PdfWindow w = Open(3);
+            PdfWindow w = Open(3, "scan {1}");
             Assert.AreEqual(3, Pages(w).Count);
             Assert.AreEqual(new[] { 1, 2, 3 }, Pages(w).Select(b => b.originPageNumber).ToArray());
-            Assert.AreEqual("scan", FileName(w).Text);
+            Assert.AreEqual("scan {1}", FileName(w).Text);
+            StringAssert.EndsWith(Path.Combine(dir, "scan {1}.pdf"), w.Text);
             Assert.IsNotNull(Get<PictureBox>(w, "pictureBox1").Image);
             Assert.AreEqual(MainForm.resMan.GetString("Page") + " 1 / 3", Label(w));
         }
@@ -200,6 +201,7 @@ namespace PdfScanManager.Tests
             Settings.Default.KeepOriginalPdf = true;
             Settings.Default.GeneratePdfA = true;
             PdfWindow w = Open(2);
+            MakePdf(Path.Combine(dir, "Backup_scan.pdf"), 1);
             Get<ComboBox>(w, "comboBoxUserFinishWish").SelectedIndex = 1;
             FileName(w).Text = "archiv";
             Key(w, Keys.F2);
@@ -250,6 +252,11 @@ namespace PdfScanManager.Tests
         public void MoveToMarkedHistoryFolder_F5()
         {
             PdfWindow w = Open(1);
+            using (var dialogs = new Dialogs("OK"))
+            {
+                Key(w, Keys.F5);
+                StringAssert.StartsWith(MainForm.resMan.GetString("folderNotFound1"), dialogs.Messages.Single());
+            }
             string folder = NewFolder();
             Call(w, "addFolderToHistory", folder);
             Call(w, "SortFolderList");

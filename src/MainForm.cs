@@ -30,8 +30,8 @@ namespace PdfScanManager
         public static readonly String AppLocalDataPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\PdfScanManager\\";
         private Boolean showFileList;
         private Int32 oldWidth;
-        private Int32 oldHeigth;
-        private My_Explorer.Explorer eex;
+        private Int32 oldHeight;
+        private My_Explorer.Explorer explorer;
         private Boolean warned;
         public static String HISTORY_FILE;
         public volatile Mutex mutex;
@@ -70,7 +70,7 @@ namespace PdfScanManager
             if (!ShowInTaskbar)
                 WindowState = FormWindowState.Minimized;
             Size = new Size(264, 413);
-            oldHeigth = Properties.Settings.Default.oldHeight;
+            oldHeight = Properties.Settings.Default.oldHeight;
             oldWidth = Properties.Settings.Default.oldWidth;
             checkBoxAutoOpen.Checked = pDFAutomatischÖffnenToolStripMenuItem.Checked = Properties.Settings.Default.AutoOpenPdfWindow;
 
@@ -120,7 +120,6 @@ namespace PdfScanManager
                 Application.CurrentCulture = CultureInfo.CreateSpecificCulture("de");
                 Thread.CurrentThread.CurrentCulture = CultureInfo.CreateSpecificCulture("de");
                 Thread.CurrentThread.CurrentUICulture = CultureInfo.CreateSpecificCulture("de");
-                CultureInfo ci = CultureInfo.CurrentCulture;
                 // The defaults also cover threads created later, not just the current one.
                 CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CreateSpecificCulture("de");
                 CultureInfo.DefaultThreadCurrentUICulture = CultureInfo.CreateSpecificCulture("de");
@@ -164,7 +163,7 @@ namespace PdfScanManager
                 fileSystemWatcher1.Path = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
                 fileSystemWatcher1.EnableRaisingEvents = true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show(this, resMan.GetString("couldntAddEigeneDateien11"), "PdfScanManager");
             }
@@ -176,7 +175,7 @@ namespace PdfScanManager
                 fileSystemWatcher2.Path = Properties.Settings.Default.AdditionalPdfWatchPath;
                 fileSystemWatcher2.EnableRaisingEvents = true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 if (DialogResult.Yes == MessageBox.Show(this, Properties.Settings.Default.AdditionalPdfWatchPath + resMan.GetString("couldNotAddFolder"), "PdfScanManager", MessageBoxButtons.YesNo))
                 {
@@ -191,7 +190,7 @@ namespace PdfScanManager
             // close and keeps the tray icon.
             if (Properties.Settings.Default.warnIfClosing && DialogResult.No == MessageBox.Show(this, resMan.GetString("reallyQuit"), "PdfScanManager", MessageBoxButtons.YesNo))
                 e.Cancel = true;
-            Properties.Settings.Default.oldHeight = oldHeigth;
+            Properties.Settings.Default.oldHeight = oldHeight;
             Properties.Settings.Default.oldWidth = oldWidth;
             Properties.Settings.Default.Save();
             if (!e.Cancel)
@@ -347,18 +346,18 @@ namespace PdfScanManager
                 if (oldWidth == 0)
                     Size = new Size(800, 600);
                 else
-                    Size = new Size(oldWidth, oldHeigth);
+                    Size = new Size(oldWidth, oldHeight);
                 splitContainer1.Panel2Collapsed = false;
                 buttonZeigeDateiListe.Text = resMan.GetString("hideList");
                 listViewFiles.View = checkBoxExplorerDetails.Checked ? View.Details : View.List;
                 // A new Explorer is created each time the list is shown.
-                eex = new Explorer(listViewFiles, this, Properties.Settings.Default.AdditionalPdfWatchPath, checkBoxExplorerFilesFirst.Checked);
+                explorer = new Explorer(listViewFiles, this, Properties.Settings.Default.AdditionalPdfWatchPath, checkBoxExplorerFilesFirst.Checked);
             }
             else
             {
                 // The expanded size is kept before collapsing, so the next expansion restores it.
                 oldWidth = this.Width;
-                oldHeigth = this.Height;
+                oldHeight = this.Height;
                 Size = new Size(264, 413);
                 this.MaximumSize = new Size(264,413);
                 splitContainer1.Panel2Collapsed = true;
@@ -392,7 +391,7 @@ namespace PdfScanManager
 
         private void listViewFiles_DoubleClick(object sender, MouseEventArgs e)
         {
-            eex.ChangeDir(listViewFiles.FocusedItem.Text, checkBoxExplorerFilesFirst.Checked);
+            explorer.ChangeDir(listViewFiles.FocusedItem.Text, checkBoxExplorerFilesFirst.Checked);
         }
 
         internal void addFileToQueue(string p)
@@ -410,14 +409,14 @@ namespace PdfScanManager
 
         private void checkBoxExplorerFilesFirst_CheckedChanged(object sender, EventArgs e)
         {
-            eex.ChangeDir(null, checkBoxExplorerFilesFirst.Checked);
+            explorer.ChangeDir(null, checkBoxExplorerFilesFirst.Checked);
         }
 
         private void textBoxExplorerPath_KeyDown(object sender, KeyEventArgs e)
         {
             // Only an existing directory is passed on. Other input is ignored.
             if (e.KeyCode == Keys.Return && Directory.Exists(textBoxExplorerPath.Text))
-                eex.ChangeDir(textBoxExplorerPath.Text, checkBoxExplorerFilesFirst.Checked);
+                explorer.ChangeDir(textBoxExplorerPath.Text, checkBoxExplorerFilesFirst.Checked);
         }
 
         private void checkBoxAutoOpen_Click(object sender, EventArgs e)

@@ -271,9 +271,8 @@ namespace PdfScanManager {
                         fileLocked = false;
                     }
                 }
-                catch (Exception ex) {
+                catch (Exception) {
                     System.Threading.Thread.Sleep(1500);
-                    ex.GetType();
                     // Each failed try waits 1.5 s. The loop gives up on the 22nd failure, about 33
                     // s after the first.
                     if (lockedCount++ > 20) {
@@ -819,7 +818,7 @@ namespace PdfScanManager {
                 // The FileInfo constructor throws on malformed paths, such as bad characters, a
                 // colon inside the name or excess length. Only these three exceptions are caught,
                 // and each leads to the message below.
-                var fileinfo = new FileInfo(destination);
+                new FileInfo(destination);
                 pathIsValid = true;
                
             } catch (ArgumentException) { }
@@ -1439,36 +1438,31 @@ namespace PdfScanManager {
 
             // Key settings must be names of Keys members, or Enum.Parse throws. Modifiers are
             // compared as formatted Keys text, e.g. "None" or "Control".
-            if (e.KeyCode == (Keys)Enum.Parse(typeof(Keys), Properties.Settings.Default.KeyDeletePage) && ((object)e.Modifiers).ToString() == Properties.Settings.Default.ModifierDeletePage)  //Delete Page
+            if (e.KeyCode == (Keys)Enum.Parse(typeof(Keys), Properties.Settings.Default.KeyDeletePage) && e.Modifiers.ToString() == Properties.Settings.Default.ModifierDeletePage)  //Delete Page
                 checkBox_SeiteLoeschen.Checked = !checkBox_SeiteLoeschen.Checked;
 
             // Keyboard paging checks the bounds itself because it bypasses the disabled buttons.
-            if (e.KeyCode == (Keys)Enum.Parse(typeof(Keys), Properties.Settings.Default.KeyPrevPage) && ((object)e.Modifiers).ToString() == Properties.Settings.Default.ModifierPrevPage) //PrevPage (recommendation: RightArrow)
+            if (e.KeyCode == (Keys)Enum.Parse(typeof(Keys), Properties.Settings.Default.KeyPrevPage) && e.Modifiers.ToString() == Properties.Settings.Default.ModifierPrevPage) //PrevPage (recommendation: RightArrow)
                 if (actualPic > 0)
                     LoadImageIntoPictureBox(--actualPic);
             
-            string pressedModifier = ((object)e.Modifiers).ToString();
-            string settingModifier = Properties.Settings.Default.ModifierNextPage;
-            Keys pressedKey = e.KeyCode;
-            Keys settingKey = (Keys)Enum.Parse(typeof(Keys), Properties.Settings.Default.KeyNextPage);
-
-            if (pressedKey == settingKey && pressedModifier == settingModifier) //NextPage (recommendation: LeftArrow)
+            if (e.KeyCode == (Keys)Enum.Parse(typeof(Keys), Properties.Settings.Default.KeyNextPage) && e.Modifiers.ToString() == Properties.Settings.Default.ModifierNextPage) //NextPage (recommendation: LeftArrow)
                 if (actualPic < pageList.Items.Count - 1)
                     LoadImageIntoPictureBox(++actualPic);
 
             // The move handlers are only reached while the matching button is enabled.
-            if (e.KeyCode == (Keys)Enum.Parse(typeof(Keys), Properties.Settings.Default.KeyMoveLeft) && ((object)e.Modifiers).ToString() == Properties.Settings.Default.ModifierMoveLeft) //move left
+            if (e.KeyCode == (Keys)Enum.Parse(typeof(Keys), Properties.Settings.Default.KeyMoveLeft) && e.Modifiers.ToString() == Properties.Settings.Default.ModifierMoveLeft) //move left
                 if (buttonMoveToBeginning.Enabled)
                     buttonMovePageToBeginning_Click(new object(), EventArgs.Empty);
 
-            if (e.KeyCode == (Keys)Enum.Parse(typeof(Keys), Properties.Settings.Default.KeyMoveRight) && ((object)e.Modifiers).ToString() == Properties.Settings.Default.ModifierMoveRight) //move right
+            if (e.KeyCode == (Keys)Enum.Parse(typeof(Keys), Properties.Settings.Default.KeyMoveRight) && e.Modifiers.ToString() == Properties.Settings.Default.ModifierMoveRight) //move right
                 if (buttonMoveToEnd.Enabled)
                     buttonMovePageToEnd_Click(new object(), EventArgs.Empty);
 
-            if (e.KeyCode == (Keys)Enum.Parse(typeof(Keys), Properties.Settings.Default.KeyRotateRight) && ((object)e.Modifiers).ToString() == Properties.Settings.Default.ModifierRotateRight) //rotate right
+            if (e.KeyCode == (Keys)Enum.Parse(typeof(Keys), Properties.Settings.Default.KeyRotateRight) && e.Modifiers.ToString() == Properties.Settings.Default.ModifierRotateRight) //rotate right
                 button_CWClick(new object(), EventArgs.Empty);
 
-            if (e.KeyCode == (Keys)Enum.Parse(typeof(Keys), Properties.Settings.Default.KeyRotateLeft) && ((object)e.Modifiers).ToString() == Properties.Settings.Default.ModifierRotateLeft) //rotate left
+            if (e.KeyCode == (Keys)Enum.Parse(typeof(Keys), Properties.Settings.Default.KeyRotateLeft) && e.Modifiers.ToString() == Properties.Settings.Default.ModifierRotateLeft) //rotate left
                 buttonCCW_Click(new object(), EventArgs.Empty);
         }
 

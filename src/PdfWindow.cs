@@ -47,7 +47,7 @@ namespace PdfScanManager
         private int actualPic;
         private string sourcePdfPath;
         private static string LOG_FILE = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "PdfScanManager", "PdfScanManagerLog.txt");
-        public static string SCHLAGWORT_FILE = Path.Combine($"{MainForm.AppLocalDataPath}PdfHeadwordList.txt");
+        public static string SCHLAGWORT_FILE = $"{MainForm.AppLocalDataPath}PdfHeadwordList.txt";
         public static Font HistoryListDefaultFont = new Font(FontFamily.GenericSansSerif, 9);
         private Progress progress;
         /// <summary>
@@ -80,7 +80,7 @@ namespace PdfScanManager
             this.mf = mf;
 
             this.sourcePdfPath = sourcePdfPath;
-            LOG_FILE = Path.Combine($"{MainForm.AppLocalDataPath}PdfScanManagerLog.txt");
+            LOG_FILE = $"{MainForm.AppLocalDataPath}PdfScanManagerLog.txt";
 
             InitializeComponent();
             uiContext = SynchronizationContext.Current;
@@ -274,10 +274,9 @@ namespace PdfScanManager
                             busy = !busy;
                         }
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         Thread.Sleep(1500);
-                        ex.GetType();
                         // Post-increment compares the old count, so the wait gives up on the 22nd
                         // failed open, after roughly 22 × 1.5 s = 33 s plus the first 300 ms.
                         if (lockCounter++ > 20)
@@ -352,7 +351,7 @@ namespace PdfScanManager
                 p.StartInfo.Arguments = "-dNOPAUSE -q -r" + PdfScanManager.Properties.Settings.Default.PreviewDpi;
                 p.StartInfo.Arguments += " -sDEVICE=" + PDF_GS_DEVICE;
                 p.StartInfo.Arguments += " -dBATCH ";
-                p.StartInfo.Arguments += " -dNumRenderingThreads=" + (Environment.ProcessorCount);
+                p.StartInfo.Arguments += " -dNumRenderingThreads=" + Environment.ProcessorCount;
                 // Ghostscript replaces %d with the page number starting at 1. That gives the same
                 // names the loop below builds, e.g. "scan.pdf3.tif" in the temp folder.
                 p.StartInfo.Arguments += " -sOutputFile=\"" + Path.GetTempPath() + Path.GetFileName(sourcePdfPath)
@@ -1281,7 +1280,7 @@ namespace PdfScanManager
             gs.StartInfo.CreateNoWindow = true;
             gs.StartInfo.UseShellExecute = false;
 
-            gs.StartInfo.Arguments += " -dNumRenderingThreads=" + (Environment.ProcessorCount);
+            gs.StartInfo.Arguments += " -dNumRenderingThreads=" + Environment.ProcessorCount;
 
             if (PdfScanManager.Properties.Settings.Default.pdfAColorConversionGray)
                 gs.StartInfo.Arguments += " -sColorConversionStrategy=Gray -dProcessColorModel=/DeviceGray";
@@ -1555,11 +1554,9 @@ namespace PdfScanManager
                 return;
             }
 
-            string strModifierCodeCurrentItem = e.Modifiers.ToString();
-
             if (e.KeyCode == //NextPage
               (Keys)Enum.Parse(typeof(Keys), Properties.Settings.Default.KeyNextPage) &&
-               strModifierCodeCurrentItem == Properties.Settings.Default.ModifierNextPage &&
+               e.Modifiers.ToString() == Properties.Settings.Default.ModifierNextPage &&
                actualPic < pageList.Items.Count - 1)
             {
                 LoadImageIntoPictureBox(++actualPic);
@@ -1605,19 +1602,16 @@ namespace PdfScanManager
             Process.Start("mailto:support@pdftools.example?subject=Errorreport&BODY=Please have a look&attachment=" + LOG_FILE);
         }
 
-        private int CountPdfPages(string vfileName)
+        private int CountPdfPages(string fileName)
         {
-            var f = new FileInfo(vfileName);
-            string fileExtension = f.Extension;
-
             // Matches "/Type /Page" only when the next character is not "s", so the "/Pages" tree
             // nodes are not counted.
-            string vpattern = @"/Type[\s]*/Page[^s]";
+            string pattern = @"/Type[\s]*/Page[^s]";
 
-            var fileStream = new FileStream(vfileName, FileMode.Open, FileAccess.Read);
+            var fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
             var fileReader = new StreamReader(fileStream);
             string fileText = fileReader.ReadToEnd();
-            var r = new Regex(vpattern);
+            var r = new Regex(pattern);
             MatchCollection m = r.Matches(fileText);
             fileStream.Close();
             return m.Count;
@@ -1890,8 +1884,8 @@ namespace PdfScanManager
             Control control = flowLayoutPanelSlides.Controls[actualPic];
             flowLayoutPanelSlides.Controls.SetChildIndex(control, actualPic - 1);
 
-            toolTip1.SetToolTip((pageList.Items[actualPic].labelSeite), pageList.Items[actualPic].index + "");
-            toolTip1.SetToolTip((pageList.Items[actualPic - 1].labelSeite), (pageList.Items[actualPic - 1].index) + "");
+            toolTip1.SetToolTip(pageList.Items[actualPic].labelSeite, pageList.Items[actualPic].index + "");
+            toolTip1.SetToolTip(pageList.Items[actualPic - 1].labelSeite, pageList.Items[actualPic - 1].index + "");
 
             LoadImageIntoPictureBox(--actualPic);
             pictureBox1.Invalidate();
@@ -1913,8 +1907,8 @@ namespace PdfScanManager
             Control control = flowLayoutPanelSlides.Controls[actualPic];
             flowLayoutPanelSlides.Controls.SetChildIndex(control, actualPic + 1);
 
-            toolTip1.SetToolTip((pageList.Items[actualPic].labelSeite), pageList.Items[actualPic].index + "");
-            toolTip1.SetToolTip((pageList.Items[actualPic + 1].labelSeite), (pageList.Items[actualPic + 1].index) + "");
+            toolTip1.SetToolTip(pageList.Items[actualPic].labelSeite, pageList.Items[actualPic].index + "");
+            toolTip1.SetToolTip(pageList.Items[actualPic + 1].labelSeite, pageList.Items[actualPic + 1].index + "");
 
             LoadImageIntoPictureBox(++actualPic);
             pictureBox1.Invalidate();
@@ -2113,13 +2107,8 @@ namespace PdfScanManager
         {
             float fontSize;
 
-            // Get desired font height for this width
-            var myFont = new Font(textBox_Filename.Font,
-              FontStyle.Regular);
-
             // Start at default size
-            myFont.Dispose();
-            myFont = new Font("Calibri", MaxFontSize, textBox_Filename.Font.Style);
+            var myFont = new Font("Calibri", MaxFontSize, textBox_Filename.Font.Style);
 
             // hardcoded font minimum
             for (fontSize = MaxFontSize; fontSize > 7f; fontSize -= .5f)

@@ -1084,7 +1084,8 @@ namespace PdfScanManager {
 
 
         /// <summary>
-        /// Inserts the modified image (scanned snippet) into the focused PDF Document page for merging
+        /// Writes the kept pages in display order, rotated and within the split range, with pdftk
+        /// into a temporary file.
         /// </summary>
         /// <param name="tempTarget">returns the targetpath</param>
         /// <returns>true: PDF is converted; false: no conversion needed (document unchanged) </returns>
@@ -1477,19 +1478,15 @@ namespace PdfScanManager {
         /// Funktion gibt die Anzahl der Seiten im PDF im angegebenen Dateiname zurück, ermittelt per Regex über den Dateiinhalt.
         /// Funktion wird (momentan) nicht verwendet.
         /// </summary>
-        private int CountPdfPages(String vfileName)
+        private int CountPdfPages(String fileName)
         {
-            FileInfo fileInfo = new FileInfo(vfileName);
-            String _extension = fileInfo.Extension;
-
-
-            FileStream fs = new FileStream(vfileName, FileMode.Open, FileAccess.Read);
+            FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read);
             StreamReader sr = new StreamReader(fs);
-            string ok = sr.ReadToEnd();
+            string fileText = sr.ReadToEnd();
             // Counts "/Type /Page" objects; [^s] keeps out "/Type /Pages" tree nodes. The required
             // extra character means a match at the very end of the file is missed.
             Regex regex = new Regex(@"/Type[\s]*/Page[^s]");
-            MatchCollection match = regex.Matches(ok);
+            MatchCollection match = regex.Matches(fileText);
             fs.Close();
             sr.Close();
             return match.Count;
